@@ -1,0 +1,16 @@
+// The start: does the engine's part, making and starting the scripts, then pressing the buttons named.
+using System;
+using System.Reflection;
+
+public static class Program
+{
+    public static void Main(string[] args)
+    {
+        object[] scripts = { new giris(), new odullu { para = new T_Money() } };
+        foreach (object script in scripts)
+            script.GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(script, null);
+        foreach (string button in args)
+            foreach (object script in scripts)
+                script.GetType().GetMethod(button, Type.EmptyTypes)?.Invoke(script, null);
+    }
+}

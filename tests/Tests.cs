@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Xunit;
+
+public class Tests
+{
+    static string[] Lines(Action press)
+    {
+        var output = new StringWriter();
+        Console.SetOut(output);
+        press();
+        return output.ToString().Split('\n', StringSplitOptions.RemoveEmptyEntries);
+    }
+
+    [Fact]
+    public void MenuButtons()
+    {
+        var menu = new giris();
+        Assert.Equal(new[] { "quality 1", "quality 2", "quality 3", "scene garaj",
+            "open https://play.google.com/store/apps/developer?id=DalnoTor",
+            "open https://play.google.com/store/apps/details?id=com.jaldabex.lodergame" },
+            Lines(() => { menu.low(); menu.med(); menu.hight(); menu.garaj(); menu.link(); menu.dozerreklam(); }));
+    }
+
+    [Fact]
+    public void WatchedAdPaysOncePerAd()
+    {
+        var ad = new odullu { para = new T_Money() };
+        var start = typeof(odullu).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic);
+        Assert.Equal(new[] { "scene garaj", "totalMoney 100", "scene garaj", "totalMoney 200" },
+            Lines(() => { start.Invoke(ad, null); start.Invoke(ad, null); ad.reklamacs(); ad.reklamacs(); }));
+    }
+}
