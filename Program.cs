@@ -1,4 +1,4 @@
-// The start: does the engine's part, making and starting the scripts, then pressing the buttons named.
+// The start: makes and starts the scripts, then presses the buttons named.
 using System;
 using System.Reflection;
 

@@ -22,6 +22,11 @@ public class odullu : MonoBehaviour
         reklamgir.OnAdRewarded -= OyuncuyuOdullendirbir;
         reklamgir.OnAdRewarded += OyuncuyuOdullendirbir;
     }
+    void OnDestroy()
+    {
+        RewardBasedVideoAd.Instance.OnAdClosed -= YeniReklamAl;
+        RewardBasedVideoAd.Instance.OnAdRewarded -= OyuncuyuOdullendirbir;
+    }
 
     public void reklamacs()
     {

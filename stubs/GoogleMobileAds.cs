@@ -8,7 +8,7 @@ namespace GoogleMobileAds.Api
     public class Reward { }
     public class RewardBasedVideoAd
     {
-        public static readonly RewardBasedVideoAd Instance = new RewardBasedVideoAd();
+        public static readonly RewardBasedVideoAd Instance = new();
         public event EventHandler<EventArgs> OnAdClosed;
         public event EventHandler<Reward> OnAdRewarded;
         bool loaded;

@@ -17,8 +17,8 @@ namespace UnityEngine
     }
     public static class PlayerPrefs
     {
-        static Dictionary<string, int> ints = new Dictionary<string, int>();
-        public static int GetInt(string key) { ints.TryGetValue(key, out int value); return value; }
+        static Dictionary<string, int> ints = new();
+        public static int GetInt(string key) { return ints.GetValueOrDefault(key); }
         public static void SetInt(string key, int value) { ints[key] = value; Console.WriteLine(key + " " + value); }
     }
 }

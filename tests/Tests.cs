@@ -27,8 +27,8 @@ public class Tests
     public void WatchedAdPaysOncePerAd()
     {
         var ad = new odullu { para = new T_Money() };
-        var start = typeof(odullu).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic);
+        Action<string> call = name => typeof(odullu).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ad, null);
         Assert.Equal(new[] { "scene garaj", "totalMoney 100", "scene garaj", "totalMoney 200" },
-            Lines(() => { start.Invoke(ad, null); start.Invoke(ad, null); ad.reklamacs(); ad.reklamacs(); }));
+            Lines(() => { call("Start"); call("Start"); ad.reklamacs(); call("OnDestroy"); ad = new odullu { para = new T_Money() }; call("Start"); ad.reklamacs(); }));
     }
 }
