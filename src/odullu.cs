@@ -30,16 +30,13 @@ public class odullu : MonoBehaviour
 
     public void reklamacs()
     {
-        RewardBasedVideoAd reklam = RewardBasedVideoAd.Instance;
-        reklam.Show();
-
+        RewardBasedVideoAd.Instance.Show();
     }
 
     public void YeniReklamAl(object sender, EventArgs args)//toplandı mı reklam artık geçerliliğini yitirdi
     {
-        RewardBasedVideoAd rewardBasedVideo = RewardBasedVideoAd.Instance;
         AdRequest request = new AdRequest.Builder().Build();
-        rewardBasedVideo.LoadAd(request, "YOUR_REWARDED_AD_UNIT_ID");// Ödüllü Reklam birim id
+        RewardBasedVideoAd.Instance.LoadAd(request, "YOUR_REWARDED_AD_UNIT_ID");// Ödüllü Reklam birim id
     }
     void OyuncuyuOdullendirbir(object sender, Reward odulbir)//reklamı sonuna kadar izlediyse gerçekleşir
     {
