@@ -28,7 +28,7 @@ public class Tests
     {
         var ad = new odullu { para = new T_Money() };
         Action<string> call = name => typeof(odullu).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ad, null);
-        Assert.Equal(new[] { "scene garaj", "totalMoney 100", "scene garaj", "totalMoney 200" },
-            Lines(() => { call("Start"); call("Start"); ad.reklamacs(); call("OnDestroy"); ad = new odullu { para = new T_Money() }; call("Start"); ad.reklamacs(); }));
+        Assert.Equal(new[] { "scene garaj", "totalMoney 100", "scene garaj", "totalMoney 200", "scene garaj", "totalMoney 300" },
+            Lines(() => { call("Start"); call("Start"); ad.reklamacs(); call("OnDestroy"); ad = new odullu { para = new T_Money() }; call("Start"); ad.reklamacs(); ad.reklamacs(); }));
     }
 }
